@@ -38,6 +38,7 @@ namespace LMS.Admin_Menu_Pages
             ddlbme.DataValueField = "Book_Name";
 
             ddlbme.DataBind();
+            ddlbme.Items.Insert(0, new ListItem("Select Book", ""));
         }
 
         protected void ddlbme_TextChanged(object sender, EventArgs e)

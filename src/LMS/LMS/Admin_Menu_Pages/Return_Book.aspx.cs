@@ -59,5 +59,12 @@ namespace LMS.Admin_Menu_Pages
             }
             Pan5.Visible = true;
         }
+
+        protected void Button1_Click(object sender, EventArgs e)
+        {
+            siD = LMSBL.Lmsbl.fetchsid(ddls.SelectedValue);
+            int r = LMSBL.Lmsbl.retbook(ddlb.SelectedValue, siD);
+            ddls_TextChanged(sender, e);
+        }
     }
 }

@@ -1,0 +1,7 @@
+namespace LMSBO
+{
+    public class Add_Branch_bo
+    {
+        public string Branch_Name { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace LMSBO
+{
+    public class Add_Publication_bo
+    {
+        public string Pubname { get; set; }
+    }
+}
