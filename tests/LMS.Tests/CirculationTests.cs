@@ -10,17 +10,19 @@ namespace LMS.Tests
         {
             var admin = await Site.Login("admin", "admin");
             var (pub, book, branch, student) = await admin.Stock(2);
-            await admin.Issue(pub, book, branch, student);
+            await admin.Issue(pub, book, branch, student, "0");
 
             await admin.Get("Admin_Menu_Pages/Return_Book.aspx");
             await admin.Post("ddls", ("ddls", student));
             await admin.Post("Button2", ("ddlb", book));
             string[] shown = { "Label4", "Label5", "Label12", "Label6", "Label7", "Label8", "Label10", "Label11" };
-            Assert.Equal(new[] { book, "About " + book, "CSE", "250", pub, student, "7", "NO" }, shown.Select(admin.Text));
+            Assert.Equal(new[] { book, "About " + book, "CSE", "250", pub, student, "0", "NO" }, shown.Select(admin.Text));
             Assert.Equal(DateTime.Today, DateTime.Parse(admin.Text("Label9"), CultureInfo.InvariantCulture));
 
             await admin.Post("Button1");
             Assert.DoesNotContain(book, admin.Options("ddlb"));
+            await admin.Post("Button2");
+            Assert.Equal("", admin.Text("Label4"));
             await admin.BookReport(pub, book);
             Assert.Equal(("2", "0"), (admin.Text("Label20"), admin.Text("Label21")));
         }
@@ -37,6 +39,9 @@ namespace LMS.Tests
             await admin.Post("ddlbme", ("ddlbme", book));
             string[] shown = { "Label4", "Label8", "Label9", "Label11" };
             Assert.Equal(new[] { book, pub, student, "7" }, shown.Select(admin.Text));
+            await admin.Post("ddlbme", ("ddlbme", ""));
+            Assert.Equal("", admin.Text("Label4"));
+            await admin.Post("ddlbme", ("ddlbme", book));
             await admin.Post("Button2", ("TextBox1", "50"), ("TextBox2", "Late"));
             Assert.Equal("/Admin_Menu_Pages/Penalty.aspx", admin.Url);
         }

@@ -73,21 +73,9 @@ namespace LMS.Tests
 
         public string Grid(string id) => Regex.Match(Html, "<table[^>]*id=\"(\\w+_)?" + id + "\".*?</table>", RegexOptions.Singleline).Value;
 
-        // A publication, a branch and a student made once a run before any test's own, so that these stand first in
-        // the lists and choosing a test's own raises the list's change, as it does when a person chooses it.
-        static readonly Lazy<Task> spares = new Lazy<Task>(async () =>
-        {
-            var site = new Site();
-            string branch = NewName("Branch");
-            await site.AddPublication(NewName("Pub"));
-            await site.AddBranch(branch);
-            await site.AddStudent(NewName("Student"), branch);
-        });
-
         // The steps the jobs are made of, each through its page.
         public static async Task<Site> Login(string name, string password, string role = "Admin")
         {
-            await spares.Value;
             var site = new Site();
             await site.Get("Login.aspx");
             await site.Post("Loginbtn", ("unametxt", name), ("passtxt", password), ("UserRole", role));
@@ -113,11 +101,11 @@ namespace LMS.Tests
                 ("addrtxt", "1 Main Road"), ("citytxt", "Chennai"), ("pintxt", "600001"), ("emtxt", name + "@lms.test"), ("passtxt", "pw" + name));
         }
 
-        public async Task AddBook(string name, string publication, int quantity)
+        public async Task AddBook(string name, string publication, int quantity, string price = "250")
         {
             await Get("Admin_Menu_Pages/Add_Book.aspx");
             await Post("abookbtn", ("txtbname", name), ("dettxt", "About " + name), ("authtxt", "Author"), ("ddlpub", publication), ("csccbx", ""),
-                ("prtxt", "250"), ("qtxt", quantity.ToString()));
+                ("prtxt", price), ("qtxt", quantity.ToString()));
         }
 
         // A new publication with one book, a new branch with one student.
@@ -138,12 +126,12 @@ namespace LMS.Tests
             await Post("ddlbnme", ("ddlbnme", book));
         }
 
-        public async Task Issue(string publication, string book, string branch, string student)
+        public async Task Issue(string publication, string book, string branch, string student, string days = "7")
         {
             await Get("Admin_Menu_Pages/Issue_Book.aspx");
             await Post("ddlpubc", ("ddlpubc", publication));
             await Post("ddlbr", ("ddlbr", branch));
-            await Post("Button1", ("ddlbaname", book), ("ddlsname", student), ("TextBox1", "7"));
+            await Post("Button1", ("ddlbaname", book), ("ddlsname", student), ("TextBox1", days));
         }
 
         public async Task Return(string book, string student)

@@ -80,10 +80,13 @@ namespace LMS.Models
                 for (int i = 0; i < Request.Files.Count; i++)
                 {
                     HttpPostedFileBase PostedFile = Request.Files[i];
+                    string extension = System.IO.Path.GetExtension(PostedFile.FileName);
+                    if (!new[] { ".jpg", ".jpeg", ".png", ".gif", ".bmp" }.Contains(extension.ToLower())) continue;
                     string path = Server.MapPath("~\\booksimages\\");
-                    string imagePath = Path.Combine(path, book.Title + "_" + book.bId + System.IO.Path.GetExtension(PostedFile.FileName));
+                    string imageName = string.Join("_", (book.Title + "_" + book.bId + extension).Split(Path.GetInvalidFileNameChars()));
+                    string imagePath = Path.Combine(path, imageName);
                     PostedFile.SaveAs(imagePath);
-                    book.ImageName = book.Title + "_" + book.bId + System.IO.Path.GetExtension(PostedFile.FileName);
+                    book.ImageName = imageName;
                 }
                   db.Books.Add(book);
                    db.SaveChanges();
@@ -307,6 +310,7 @@ namespace LMS.Models
                 if (u == null)  return result;
 
                 b.returnd = 1;
+                u.NumberOfBooks = u.NumberOfBooks - 1;
                 if (b.DateOfReturn < DateTime.Now)
                 {
                     u.Fine = u.Fine + ((DateTime.Now - b.DateOfReturn).Days * 10);

@@ -51,8 +51,14 @@ namespace LMS.Admin_Menu_Pages
                 s = ececbx.Text;
             }
             h.Branch = s;
-            h.Price = Convert.ToInt32(prtxt.Text);
-            h.Quantity = Convert.ToInt32(qtxt.Text);
+            int price, quantity;
+            if (!int.TryParse(prtxt.Text, out price) || !int.TryParse(qtxt.Text, out quantity))
+            {
+                ists.Text = "Enter the price and quantity as whole numbers!";
+                return;
+            }
+            h.Price = price;
+            h.Quantity = quantity;
 
             int l = FileUpload1.PostedFile.ContentLength;
             byte[] p = new byte[l];

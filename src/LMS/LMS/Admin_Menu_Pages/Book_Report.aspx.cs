@@ -23,6 +23,7 @@ namespace LMS.Admin_Menu_Pages
                 ddlpu.DataBind();
                 ddlbnme.Items.Insert(0, new ListItem("Select Student", ""));
                 ddlbnme.Items[0].Attributes["disabled"] = "disabled";
+                ddlpu_TextChanged(sender, e);
             }
         }
 

@@ -21,6 +21,7 @@ namespace LMS.Admin_Menu_Pages
                 brddl.DataValueField = "Branch_Name";
 
                 brddl.DataBind();
+                brddl_TextChanged(sender, e);
             }
         }
 

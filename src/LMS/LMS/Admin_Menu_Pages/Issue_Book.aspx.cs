@@ -22,6 +22,7 @@ namespace LMS.Admin_Menu_Pages
                 ddlpubc.DataValueField = "Pubname";
 
                 ddlpubc.DataBind();
+                ddlpubc_TextChanged(sender, e);
 
                 DataSet ds2 = LMSBL.Lmsbl.fetchbranch();
 
@@ -30,6 +31,7 @@ namespace LMS.Admin_Menu_Pages
                 ddlbr.DataValueField = "Branch_Name";
 
                 ddlbr.DataBind();
+                ddlbr_TextChanged(sender, e);
             }
         }   
 
@@ -68,7 +70,14 @@ namespace LMS.Admin_Menu_Pages
 
         protected void Button1_Click(object sender, EventArgs e)
         {
-            int m = LMSBL.Lmsbl.multidater(ddlbaname.SelectedValue, ddlsname.SelectedValue,Convert.ToInt32(TextBox1.Text));
+            int days;
+            if (!int.TryParse(TextBox1.Text, out days))
+            {
+                Label6.Text = "Enter the days as a number";
+                return;
+            }
+            Label6.Text = "";
+            int m = LMSBL.Lmsbl.multidater(ddlbaname.SelectedValue, ddlsname.SelectedValue,days);
         }
     }
 }

@@ -23,6 +23,7 @@ namespace LMS.Admin_Menu_Pages
                 ddlsme.DataValueField = "Student_Name";
 
                 ddlsme.DataBind();
+                ddlsme_TextChanged(sender, e);
 
             }
         }
@@ -43,6 +44,10 @@ namespace LMS.Admin_Menu_Pages
 
         protected void ddlbme_TextChanged(object sender, EventArgs e)
         {
+            if (ddlbme.SelectedValue == "")
+            {
+                return;
+            }
             siD = LMSBL.Lmsbl.fetchsid(ddlsme.SelectedValue);
             DataSet ds = LMSBL.Lmsbl.fetchbookdata1(ddlbme.SelectedValue);
 

@@ -19,6 +19,7 @@ namespace LMS.Admin_Menu_Pages
                 ddls.DataTextField = "Student_Name";
                 ddls.DataValueField = "Student_Name";
                 ddls.DataBind();
+                ddls_TextChanged(sender, e);
             }
         }
 
@@ -35,6 +36,10 @@ namespace LMS.Admin_Menu_Pages
 
         protected void Button2_Click(object sender, EventArgs e)
         {
+            if (ddlb.SelectedValue == "")
+            {
+                return;
+            }
             siD = LMSBL.Lmsbl.fetchsid(ddls.SelectedValue);
             System.Data.DataSet ds = LMSBL.Lmsbl.fetchbookdata1(ddlb.SelectedValue);
             Label4.Text = ds.Tables[0].Rows[0][1].ToString();
@@ -47,7 +52,7 @@ namespace LMS.Admin_Menu_Pages
             Label9.Text = ds1.Tables[0].Rows[0][0].ToString();
             Label10.Text = ds1.Tables[0].Rows[0][1].ToString();
             DateTime LastDate = Convert.ToDateTime(ds1.Tables[0].Rows[0][2]);
-            DateTime TodayDate = DateTime.Now;
+            DateTime TodayDate = DateTime.Today;
             int result = DateTime.Compare(TodayDate, LastDate);
             if (result > 0 )
             {

@@ -22,6 +22,7 @@ namespace LMS.Admin_Menu_Pages
                 ddlsbr.DataBind();
                 ddlsnme.Items.Insert(0, new ListItem("Select Student", ""));
                 ddlsnme.Items[0].Attributes["disabled"] = "disabled";
+                ddlsbr_TextChanged(sender, e);
             }
         }
 
