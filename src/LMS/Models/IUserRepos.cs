@@ -9,7 +9,7 @@ namespace LMS.Models
         bool isUserNameAvailable(string u);
         bool createAccount(User u);
         User verify(string email, string password);
-        Boolean saveBook(Book book, HttpRequestBase re, HttpServerUtilityBase ut);
+        Boolean saveBook(Book book, HttpRequestBase Request, HttpServerUtilityBase Server);
         List<Book> getBooks(string currentFilter, string search);
         Book getBooks(int bid);
         void changeBook(Book book);
@@ -18,7 +18,7 @@ namespace LMS.Models
         bool changePassword(User u, string oldp, string newpass);
         List<Book> getIssuedBooks(int uid, string currentFilter, string searchString);
 
-        List<Book> getResturndBooks(int uid, string currentFilter, string searchString);
+        List<Book> getReturnedBooks(int uid, string currentFilter, string searchString);
 
     }
 }

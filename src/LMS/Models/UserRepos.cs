@@ -146,7 +146,7 @@ namespace LMS.Models
 
         }
 
-        public List<Book> getResturndBooks(int uid, string currentFilter, string searchString)
+        public List<Book> getReturnedBooks(int uid, string currentFilter, string searchString)
         {
             using (var db = new Database1Entities1())
             {
