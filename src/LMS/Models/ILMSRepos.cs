@@ -4,6 +4,6 @@ namespace LMS.Models
 {
     public interface ILMSRepos
     {
-        IPagedList<Book> getBooks(string currentFilter, string search, int? page);
+        IPagedList<Book> getBooks(string currentFilter, string searchString, int? page);
     }   
 }

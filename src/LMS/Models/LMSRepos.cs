@@ -9,12 +9,11 @@ namespace LMS.Models
     public class LMSRepos : ILMSRepos
     {
 
-        public IPagedList<Book> getBooks(string currentFilter, string search, int? page)
+        public IPagedList<Book> getBooks(string currentFilter, string searchString, int? page)
         {
             Database1Entities1 db = new Database1Entities1();
             var bks = from x in db.Books select x; 
 
-            var searchString = search;
             if(searchString != null)
             {
                 page = 1;
