@@ -8,7 +8,7 @@ namespace LMS.Admin_Menu_Pages
 {
     public partial class Penalty : System.Web.UI.Page
     {
-        int siD;
+        int sid;
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -30,9 +30,9 @@ namespace LMS.Admin_Menu_Pages
 
         protected void ddlsme_TextChanged(object sender, EventArgs e)
         {
-            siD = LMSBL.Lmsbl.fetchsid(ddlsme.SelectedValue);
+            sid = LMSBL.Lmsbl.fetchsid(ddlsme.SelectedValue);
 
-            DataSet ds = LMSBL.Lmsbl.fetchsbn(siD);
+            DataSet ds = LMSBL.Lmsbl.fetchsbn(sid);
 
             ddlbme.DataSource = ds;
             ddlbme.DataTextField = "Book_Name";
@@ -48,7 +48,7 @@ namespace LMS.Admin_Menu_Pages
             {
                 return;
             }
-            siD = LMSBL.Lmsbl.fetchsid(ddlsme.SelectedValue);
+            sid = LMSBL.Lmsbl.fetchsid(ddlsme.SelectedValue);
             DataSet ds = LMSBL.Lmsbl.fetchbookdata1(ddlbme.SelectedValue);
 
 
@@ -59,7 +59,7 @@ namespace LMS.Admin_Menu_Pages
             Label8.Text = ds.Tables[0].Rows[0][4].ToString();
             Label9.Text = ddlsme.SelectedValue;
 
-            DataSet ds2 = LMSBL.Lmsbl.fetchrentdata(ddlbme.SelectedValue, siD);
+            DataSet ds2 = LMSBL.Lmsbl.fetchrentdata(ddlbme.SelectedValue, sid);
 
             Label10.Text = ds2.Tables[0].Rows[0][0].ToString();
             Label11.Text = ds2.Tables[0].Rows[0][1].ToString();
@@ -69,14 +69,14 @@ namespace LMS.Admin_Menu_Pages
 
         protected void Button2_Click(object sender, EventArgs e)
         {
-            siD = LMSBL.Lmsbl.fetchsid(ddlsme.SelectedValue);
+            sid = LMSBL.Lmsbl.fetchsid(ddlsme.SelectedValue);
             string bid = Label4.Text;
             string bpub = Label8.Text;
             string penc = TextBox1.Text;
             string penmk = TextBox2.Text;
             
 
-            int r = LMSBL.Lmsbl.instpen(siD, bid, bpub, penc,penmk);
+            int r = LMSBL.Lmsbl.instpen(sid, bid, bpub, penc,penmk);
 
 
         }

@@ -8,7 +8,7 @@ namespace LMS.Admin_Menu_Pages
 {
     public partial class Return_Book : System.Web.UI.Page
     {
-        int siD;
+        int sid;
         protected void Page_Load(object sender, EventArgs e)
         {
             Pan5.Visible = false; 
@@ -25,8 +25,8 @@ namespace LMS.Admin_Menu_Pages
 
         protected void ddls_TextChanged(object sender, EventArgs e)
         {
-            siD = LMSBL.Lmsbl.fetchsid(ddls.SelectedValue);
-            System.Data.DataSet ds = LMSBL.Lmsbl.fetchsbn(siD);
+            sid = LMSBL.Lmsbl.fetchsid(ddls.SelectedValue);
+            System.Data.DataSet ds = LMSBL.Lmsbl.fetchsbn(sid);
             ddlb.DataSource = ds;
             ddlb.DataTextField = "Book_Name";
             ddlb.DataValueField = "Book_Name";
@@ -40,7 +40,7 @@ namespace LMS.Admin_Menu_Pages
             {
                 return;
             }
-            siD = LMSBL.Lmsbl.fetchsid(ddls.SelectedValue);
+            sid = LMSBL.Lmsbl.fetchsid(ddls.SelectedValue);
             System.Data.DataSet ds = LMSBL.Lmsbl.fetchbookdata1(ddlb.SelectedValue);
             Label4.Text = ds.Tables[0].Rows[0][1].ToString();
             Label5.Text = ds.Tables[0].Rows[0][2].ToString();
@@ -48,7 +48,7 @@ namespace LMS.Admin_Menu_Pages
             Label6.Text = ds.Tables[0].Rows[0][6].ToString();
             Label7.Text = ds.Tables[0].Rows[0][4].ToString();
             Label8.Text = ddls.SelectedValue;
-            System.Data.DataSet ds1 = LMSBL.Lmsbl.fetchrentdata(ddlb.SelectedValue, siD);
+            System.Data.DataSet ds1 = LMSBL.Lmsbl.fetchrentdata(ddlb.SelectedValue, sid);
             Label9.Text = ds1.Tables[0].Rows[0][0].ToString();
             Label10.Text = ds1.Tables[0].Rows[0][1].ToString();
             DateTime LastDate = Convert.ToDateTime(ds1.Tables[0].Rows[0][2]);
@@ -67,8 +67,8 @@ namespace LMS.Admin_Menu_Pages
 
         protected void Button1_Click(object sender, EventArgs e)
         {
-            siD = LMSBL.Lmsbl.fetchsid(ddls.SelectedValue);
-            int r = LMSBL.Lmsbl.retbook(ddlb.SelectedValue, siD);
+            sid = LMSBL.Lmsbl.fetchsid(ddls.SelectedValue);
+            int r = LMSBL.Lmsbl.retbook(ddlb.SelectedValue, sid);
             ddls_TextChanged(sender, e);
         }
     }
