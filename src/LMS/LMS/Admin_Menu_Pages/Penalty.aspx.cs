@@ -70,13 +70,13 @@ namespace LMS.Admin_Menu_Pages
         protected void Button2_Click(object sender, EventArgs e)
         {
             sid = LMSBL.Lmsbl.fetchsid(ddlsme.SelectedValue);
-            string bid = Label4.Text;
+            string bname = Label4.Text;
             string bpub = Label8.Text;
             string penc = TextBox1.Text;
             string penmk = TextBox2.Text;
             
 
-            int r = LMSBL.Lmsbl.instpen(sid, bid, bpub, penc,penmk);
+            int r = LMSBL.Lmsbl.instpen(sid, bname, bpub, penc,penmk);
 
 
         }
