@@ -77,7 +77,7 @@ namespace LMS.Admin_Menu_Pages
                 return;
             }
             Label6.Text = "";
-            int m = LMSBL.Lmsbl.multidater(ddlbaname.SelectedValue, ddlsname.SelectedValue,days);
+            LMSBL.Lmsbl.multidater(ddlbaname.SelectedValue, ddlsname.SelectedValue,days);
         }
     }
 }

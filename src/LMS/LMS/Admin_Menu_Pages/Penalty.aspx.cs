@@ -76,7 +76,7 @@ namespace LMS.Admin_Menu_Pages
             string penmk = TextBox2.Text;
             
 
-            int r = LMSBL.Lmsbl.instpen(sid, bname, bpub, penc,penmk);
+            LMSBL.Lmsbl.instpen(sid, bname, bpub, penc,penmk);
 
 
         }

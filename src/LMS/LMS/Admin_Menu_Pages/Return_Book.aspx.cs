@@ -68,7 +68,7 @@ namespace LMS.Admin_Menu_Pages
         protected void Button1_Click(object sender, EventArgs e)
         {
             sid = LMSBL.Lmsbl.fetchsid(ddls.SelectedValue);
-            int r = LMSBL.Lmsbl.retbook(ddlb.SelectedValue, sid);
+            LMSBL.Lmsbl.retbook(ddlb.SelectedValue, sid);
             ddls_TextChanged(sender, e);
         }
     }
