@@ -10,7 +10,7 @@ namespace LMS.Models
         bool createAccount(User u);
         User verify(string email, string password);
         Boolean saveBook(Book book, HttpRequestBase Request, HttpServerUtilityBase Server);
-        List<Book> getBooks(string currentFilter, string search);
+        List<Book> getBooks(string currentFilter, string searchString);
         Book getBooks(int bid);
         void changeBook(Book book);
         Boolean issueBook(int bid, int mid);
